@@ -1,0 +1,102 @@
+using System;
+
+namespace ConsoleApplication1
+{
+    class CLinkedList
+    {
+        /// <summary>
+        /// Sentinel node whose Data holds the node count. It starts as the string "0", which
+        /// Convert.ToInt32 turns into a number.
+        /// </summary>
+        protected CNode header;
+
+        public CLinkedList()
+        {
+            header =new CNode("0");
+            header.Link = header;
+        }
+
+        public bool IsEmpty()
+        {
+            return (header.Link == null);
+        }
+        public void MakeEmpty()
+        {
+            header.Link = null;
+        }
+
+        public void PrintList()
+        {
+            CNode temp = new CNode();
+            if (!IsEmpty())
+            {
+                temp = header;
+                do
+                {
+                    Console.Write("{0} {1}", temp.Link.Data, " ");
+                    temp = temp.Link;
+                } while (temp.Link != header);
+            }
+            Console.WriteLine("\nCount  = " + header.Data);
+        }
+
+        private CNode FindPrevious(object n)
+        {
+            CNode P = header;
+            // Data is compared with != on object, so a match is by reference, not by string value.
+            while (P.Link != null && P.Link.Data != n)
+            {
+                P = P.Link;
+            }
+            return P;
+        }
+
+        /// <summary>
+        /// Assumes n is present in the list.
+        /// </summary>
+        private CNode Find(object n)
+        {
+            CNode temp = new CNode();
+            temp = header.Link;
+            while (temp.Data != n)
+            {
+                temp = temp.Link;
+            }
+            return (temp);
+        }
+
+        public void Remove(object n)
+        {
+            CNode P;
+
+            P = FindPrevious(n);
+            if (P.Link != null)
+            {
+                P.Link = P.Link.Link;
+                header.Data = (Convert.ToInt32(header.Data)) - 1;
+            }
+        }
+
+        public void Insert(object n1, object n2)
+        {
+            CNode P = new CNode();
+            CNode newNode = new CNode(n1);
+
+            P = Find(n2);
+            newNode.Link = P.Link;
+            P.Link = newNode;
+
+            header.Data = (Convert.ToInt32(header.Data)) + 1;
+        }
+
+        public void InsertAtFirst(object n)
+        {
+            CNode P = new CNode(n);
+
+            // The new node points back to the header, closing the circle.
+            P.Link = header;
+            header.Link = P;
+            header.Data = (Convert.ToInt32(header.Data)) + 1;
+        }
+    }
+}

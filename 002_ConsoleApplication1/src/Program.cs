@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+
+namespace ConsoleApplication1
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            CLinkedList NameList;
+
+            NameList = new CLinkedList();
+            string[] Words= { "Computer", "Mathemaics", "Power", "Technology" };
+            // Each later word goes after its predecessor, so the list keeps the array's order.
+            foreach (var i in Words)
+            {
+                if (i == Words[0])
+                    NameList.InsertAtFirst(i);
+                else
+                    NameList.Insert(i, Words[Array.IndexOf(Words, i) - 1]);
+            }
+
+            Console.WriteLine("Initial list :");
+            NameList.PrintList();
+
+            Console.WriteLine();
+
+            string nd;
+            nd = Words[2];
+            // Passes the same string instance held in the list, since Remove matches by reference.
+            NameList.Remove(nd);
+            Console.WriteLine("\nList after remove one node :");
+            NameList.PrintList();
+            Console.Read();
+        }
+    }
+}
