@@ -1,0 +1,54 @@
+using System;
+using System.IO;
+using TreeExample;
+using Xunit;
+
+/// <summary>
+/// Calls the programs' classes directly. Tests that read the console stay in this one class, so
+/// xunit never runs two of them at once.
+/// </summary>
+public class ClassTests
+{
+    static string Printed(Action action)
+    {
+        TextWriter console = Console.Out;
+        var printed = new StringWriter();
+        Console.SetOut(printed);
+        try
+        {
+            action();
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+        return printed.ToString();
+    }
+
+    [Fact]
+    public void BinSearchTree_DeletesLeafOneChildAndRootAndFindsNoMissingKey()
+    {
+        Func<BinSearchTree> sample = () =>
+        {
+            var tree = new BinSearchTree();
+            foreach (int item in new[] { 44, 77, 55, 22, 99, 33, 88 })
+                tree.Insert(item);
+            return tree;
+        };
+        Func<BinSearchTree, int, string> deleted = (tree, item) =>
+        {
+            Printed(() => tree.DeleteNode(item));
+            return Printed(() => tree.InOrder(tree.root));
+        };
+        Assert.Equal("22 44 55 77 88 99 ", deleted(sample(), 33));
+        Assert.Equal("33 44 55 77 88 99 ", deleted(sample(), 22));
+        BinSearchTree rooted = sample();
+        Assert.Equal("22 33 55 77 88 99 ", deleted(rooted, 44));
+        Assert.Equal(55, rooted.root.Data);
+
+        BinSearchTree missing = sample();
+        Assert.Equal("Item not found in BST.\n", Printed(() => missing.DeleteNode(60)));
+        Assert.Equal("22 33 44 55 77 88 99 ", Printed(() => missing.InOrder(missing.root)));
+        Assert.Null(missing.Find(60));
+    }
+}
