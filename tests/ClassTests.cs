@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using AVLExample;
 using TreeExample;
 using Xunit;
 
@@ -23,6 +25,37 @@ public class ClassTests
             Console.SetOut(console);
         }
         return printed.ToString();
+    }
+
+    static int Height(AVLNode node)
+    {
+        if (node == null)
+            return 0;
+        int left = Height(node.Left);
+        int right = Height(node.Right);
+        Assert.InRange(left - right, -1, 1);
+        Assert.Equal(left - right, node.Bf);
+        return Math.Max(left, right) + 1;
+    }
+
+    [Fact]
+    public void AVLInsert_KeepsEveryKeyAndBalancesEveryNode()
+    {
+        int[][] keySets =
+        {
+            new[] { 15, 10, 12 }, new[] { 1, 2, 3 }, new[] { 1, 3, 2 }, Enumerable.Range(1, 10).ToArray(),
+            new[] { 50, 25, 75, 10, 30, 27 }, new[] { 50, 25, 75, 10, 30, 35 },
+            new[] { 50, 25, 75, 60, 80, 65 }, new[] { 50, 25, 75, 60, 80, 55 }
+        };
+        foreach (int[] keys in keySets)
+        {
+            var tree = new AVLTree();
+            bool ub = false;
+            foreach (int key in keys)
+                tree.Root = tree.AVLInsert(tree.Root, key, ref ub);
+            Assert.Equal(string.Join(" ", keys.OrderBy(k => k)) + " ", Printed(() => tree.InOrder(tree.Root)));
+            Height(tree.Root);
+        }
     }
 
     [Fact]

@@ -115,6 +115,7 @@ namespace AVLExample
                    left.Right = right.Left;
                    right.Left = left;
                    parent.Left = right.Right;
+                   right.Right = parent;
                    // The middle node's old balance shows which half received the new key. That
                    // decides which of the two nodes it moved ends up one level short.
                    switch (right.Bf)
@@ -143,9 +144,53 @@ namespace AVLExample
 
            }
 
+        /// <summary>
+        /// Mirror of RightRotation: only called when the right subtree is two levels taller than
+        /// the left.
+        /// </summary>
         public AVLNode LeftRotation(AVLNode parent, ref bool ub)
         {
-            System.Console.WriteLine("In left rotation");
+            AVLNode right;
+            AVLNode left;
+            right = parent.Right;
+
+            if (right.Bf == -1)   //RR rotation
+            {
+                System.Console.WriteLine("RR rotation for key " + parent.Key);
+                parent.Right = right.Left;
+                right.Left = parent;
+                parent.Bf = 0;
+                parent = right;
+            }
+            else       //RL rotation
+            {
+                System.Console.WriteLine("RL rotation for key " + parent.Key);
+                left = right.Left;
+                right.Left = left.Right;
+                left.Right = right;
+                parent.Right = left.Left;
+                left.Left = parent;
+                switch (left.Bf)
+                {
+                    case 1:
+                        parent.Bf = 0;
+                        right.Bf = -1;
+                        break;
+                    case 0:
+                        parent.Bf = 0;
+                        right.Bf = 0;
+                        break;
+                    case -1:
+                        parent.Bf = 1;
+                        right.Bf = 0;
+                        break;
+                }
+                parent = left;
+            }
+
+            parent.Bf = 0;
+            ub = false;
+            System.Console.WriteLine("End of Rotation \n");
             return parent;
         }
         //in order traversal
