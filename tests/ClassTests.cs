@@ -1,7 +1,9 @@
 using System;
+using System.Collections;
 using System.IO;
 using System.Linq;
 using AVLExample;
+using ConsoleApplication1;
 using TreeExample;
 using Xunit;
 
@@ -25,6 +27,60 @@ public class ClassTests
             Console.SetOut(console);
         }
         return printed.ToString();
+    }
+
+    [Fact]
+    public void CStack_GivesBackTheLastPushedFirst()
+    {
+        var stack = new CStack();
+        stack.Push("a");
+        stack.Push("b");
+        stack.Push("c");
+        Assert.Equal("c", stack.Peek());
+        Assert.Equal("c", stack.Pop());
+        Assert.Equal("b", stack.Pop());
+        Assert.Equal(1, stack.Count);
+        stack.Clear();
+        stack.Push("d");
+        Assert.Equal("d", stack.Pop());
+        Assert.Equal(0, stack.Count);
+    }
+
+    [Fact]
+    public void CQueue_GivesBackTheFirstEnqueuedFirst()
+    {
+        var queue = new CQueue();
+        queue.Enqueue("a");
+        queue.Enqueue("b");
+        queue.Enqueue("c");
+        Assert.Equal("a", queue.Peek());
+        queue.Dequeue();
+        Assert.Equal("b", queue.Peek());
+        Assert.Equal(2, queue.Count);
+    }
+
+    [Fact]
+    public void PQueue_DequeuesTheLowestPriorityAndTheEarliestOnTies()
+    {
+        var queue = new PQueue();
+        string[] names = { "John", "Mary", "Peter", "Ann" };
+        int[] priorities = { 1, 0, 3, 0 };
+        for (int i = 0; i < names.Length; i++)
+            queue.Enqueue(new pqItem { name = names[i], Priority = priorities[i] });
+        foreach (string expected in new[] { "Mary", "Ann", "John", "Peter" })
+            Assert.Equal(expected, ((pqItem)queue.Dequeue()).name);
+        Assert.Empty(queue);
+    }
+
+    [Fact]
+    public void Student_SortsByGrade()
+    {
+        var list = new ArrayList
+        {
+            new Student("Ali", 120, 16.5f), new Student("Reza", 130, 12.5f), new Student("Ahmad", 140, 18.5f)
+        };
+        list.Sort();
+        Assert.Equal(new[] { "Reza", "Ali", "Ahmad" }, list.Cast<Student>().Select(s => s.STNAME));
     }
 
     static int Height(AVLNode node)
