@@ -2,8 +2,10 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using AVLExample;
 using ConsoleApplication1;
+using DijekstraAlgorithm;
 using TreeExample;
 using Xunit;
 
@@ -81,6 +83,35 @@ public class ClassTests
         };
         list.Sort();
         Assert.Equal(new[] { "Reza", "Ali", "Ahmad" }, list.Cast<Student>().Select(s => s.STNAME));
+    }
+
+    [Fact(Timeout = 10000)]
+    public async Task CLinkedList_KeepsItsNodesAndCountAndSkipsAnAbsentValue()
+    {
+        await Task.Run(() =>
+        {
+            var list = new CLinkedList();
+            Assert.Equal("\nCount  = 0\n", Printed(list.PrintList));
+            list.InsertAtFirst("b");
+            list.InsertAtFirst("a");
+            Assert.Equal("a  b  \nCount  = 2\n", Printed(list.PrintList));
+            list.Remove(new string('b', 1));
+            list.Remove("z");
+            Assert.Equal("a  \nCount  = 1\n", Printed(list.PrintList));
+            list.MakeEmpty();
+            Assert.Equal("\nCount  = 0\n", Printed(list.PrintList));
+        });
+    }
+
+    [Fact(Timeout = 10000)]
+    public async Task ShortestPath_GivesInfinityForAnUnreachableTarget()
+    {
+        var graph = new PathGraph();
+        graph.AddVertex("v0");
+        graph.AddVertex("v1");
+        graph.AddVertex("v2");
+        graph.AddEdge(0, 1, 7);
+        Assert.Equal(1000000, await Task.Run(() => graph.shortestPath(0, 2)));
     }
 
     static int Height(AVLNode node)

@@ -8,6 +8,8 @@ public class InputRuleTests
         Assert.Contains("postfix expression is : 123*+\n", Programs.Run("014_Example33", "1+2*3\n"));
         Assert.Contains("postfix expression is : 12+3*\n", Programs.Run("014_Example33", "(1+2)*3\n"));
         Assert.Contains("postfix expression is : 12-3+\n", Programs.Run("014_Example33", "1-2+3\n"));
+        Assert.Contains("postfix expression is : 123*+\n", Programs.Run("014_Example33", "1 + 2 * 3\n"));
+        Assert.Contains("Unknown token : a\n", Programs.Run("014_Example33", "1+a\n"));
     }
 
     [Fact]

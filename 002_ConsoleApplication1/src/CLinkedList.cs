@@ -18,11 +18,12 @@ namespace ConsoleApplication1
 
         public bool IsEmpty()
         {
-            return (header.Link == null);
+            return (header.Link == header);
         }
         public void MakeEmpty()
         {
-            header.Link = null;
+            header.Link = header;
+            header.Data = "0";
         }
 
         public void PrintList()
@@ -43,8 +44,8 @@ namespace ConsoleApplication1
         private CNode FindPrevious(object n)
         {
             CNode P = header;
-            // Data is compared with != on object, so a match is by reference, not by string value.
-            while (P.Link != null && P.Link.Data != n)
+            // Data is compared by value, and the search stops at the last node when n is absent.
+            while (P.Link != header && !Equals(P.Link.Data, n))
             {
                 P = P.Link;
             }
@@ -58,7 +59,7 @@ namespace ConsoleApplication1
         {
             CNode temp = new CNode();
             temp = header.Link;
-            while (temp.Data != n)
+            while (!Equals(temp.Data, n))
             {
                 temp = temp.Link;
             }
@@ -70,7 +71,7 @@ namespace ConsoleApplication1
             CNode P;
 
             P = FindPrevious(n);
-            if (P.Link != null)
+            if (P.Link != header)
             {
                 P.Link = P.Link.Link;
                 header.Data = (Convert.ToInt32(header.Data)) - 1;
@@ -93,8 +94,8 @@ namespace ConsoleApplication1
         {
             CNode P = new CNode(n);
 
-            // The new node points back to the header, closing the circle.
-            P.Link = header;
+            // The new node takes the header's old link, so the circle stays closed.
+            P.Link = header.Link;
             header.Link = P;
             header.Data = (Convert.ToInt32(header.Data)) + 1;
         }

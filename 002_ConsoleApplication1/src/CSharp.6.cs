@@ -31,7 +31,7 @@ namespace ConsoleApplication1
             Clear();
             for (int x = 0; x <= MyArray.GetUpperBound(0); x++)
             {
-                if (x != index && (MyArray[x].name != ""))
+                if (x != index)
                     Enqueue(MyArray[x]);
             }
             return MyArray[index];

@@ -27,7 +27,6 @@ namespace ConsoleApplication1
 
             string nd;
             nd = Words[2];
-            // Passes the same string instance held in the list, since Remove matches by reference.
             NameList.Remove(nd);
             Console.WriteLine("\nList after remove one node :");
             NameList.PrintList();

@@ -96,6 +96,9 @@ namespace DijekstraAlgorithm
                         }
                     }
                 }
+                // No unsettled vertex is reachable, so t keeps distance infinity.
+                if (m == infinity)
+                    break;
 
                 // The chosen vertex is settled, and its distance no longer changes.
                 vertexList[chosenVertex].IsInTree = true;

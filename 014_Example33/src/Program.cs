@@ -38,6 +38,11 @@ namespace Example3_3 {
                         postfix += op;
                         op = (string)stack.Pop();
                     }
+                } else if (String.IsNullOrWhiteSpace(token)) {
+                    //blanks between tokens are skipped
+                } else if (!"+-*/%".Contains(token)) {
+                    Console.WriteLine("Unknown token : " + token);
+                    return;
                 } else {
                     //if the stack is empty or the top has lower precedence than the token
                     if (stack.Count == 0 || !pred((string)stack.Peek(), token)) {

@@ -37,7 +37,6 @@ namespace Example4_3
             Clear();
             for (int i = 0; i <= temp.GetUpperBound(0); i++)
             {   if (i != p)
-                  if (temp[i].name!="")
                         Enqueue(temp[i]);
             }
             return temp[p];
