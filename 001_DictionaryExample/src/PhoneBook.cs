@@ -4,10 +4,10 @@ namespace DictionaryExample
 {
     class PhoneBook : DictionaryBase
     {
-        public void Add(string name, string ip)
+        public void Add(string name, string phone)
         {
             // Adding a name that is already present throws ArgumentException.
-            this.InnerHashtable.Add(name, ip);
+            this.InnerHashtable.Add(name, phone);
         }
 
         public string Item(string name)

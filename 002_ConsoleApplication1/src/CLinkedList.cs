@@ -78,12 +78,12 @@ namespace ConsoleApplication1
             }
         }
 
-        public void Insert(object n1, object n2)
+        public void Insert(object newItem, object after)
         {
             CNode P = new CNode();
-            CNode newNode = new CNode(n1);
+            CNode newNode = new CNode(newItem);
 
-            P = Find(n2);
+            P = Find(after);
             newNode.Link = P.Link;
             P.Link = newNode;
 

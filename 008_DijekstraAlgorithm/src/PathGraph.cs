@@ -25,7 +25,7 @@ namespace DijekstraAlgorithm
         // ------------------------------------
         public PathGraph()
         {
-            // Holds the results of the last shortestPath call, which DidplayPath prints.
+            // Holds the results of the last shortestPath call, which DisplayPath prints.
             distance = new int[max_verts];
             vertexList = new Vertex[max_verts];
             // adjacency matrix creation
@@ -110,7 +110,7 @@ namespace DijekstraAlgorithm
         // --------------------------------------
         // #6. Path printer
         // --------------------------------------
-        public void DidplayPath()
+        public void DisplayPath()
         {
             // Entries are final only for vertices settled before t. In the demo all five are
             // settled, giving 0, 5, 4, 2, 1.

@@ -44,7 +44,7 @@ namespace DijekstraAlgorithm
 
             System.Console.WriteLine("Shortest paths from v0 to all vertices :");
             // Must follow shortestPath, because it prints the distances that call left behind.
-            graph.DidplayPath();
+            graph.DisplayPath();
             // Keeps the console window open until a key is pressed.
             System.Console.Read();
         }

@@ -71,13 +71,13 @@ namespace EdgeListImplement
                 // The typed number is a zero-based position in the node list, so 0 is the first
                 // node, A. Input outside the range or not a number throws here, after the empty
                 // edge has already been linked.
-                String aresNode = (String)nodes[Convert.ToInt16(d)];
+                String targetName = (String)nodes[Convert.ToInt16(d)];
                 NodeList x;
                 // Matching by text means duplicate names would always resolve to the first such
                 // node.
                 for (x = start; x != null; x = x.NextNode)
                 {
-                    if (x.Info.CompareTo(aresNode) == 0)
+                    if (x.Info.CompareTo(targetName) == 0)
                         break;
                 }
                 eofEdgeList.NodeRef = x;

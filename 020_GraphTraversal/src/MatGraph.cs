@@ -33,10 +33,10 @@ namespace GraphTraversal
             numVerts++;
         }
 
-        public void AddEdge(int start, int eend)
+        public void AddEdge(int start, int end)
         {
             // Links are one-way: only the start row is marked, so no reverse edge is implied.
-            adjMatrix[start, eend] = 1;
+            adjMatrix[start, end] = 1;
         }
 
         public void ShowAllVertex()

@@ -7,8 +7,8 @@ namespace SortedDictionaryExample
     {
         static void Main(string[] args)
         {
-           var SortedDictionary = CollectPhone();
-           Display(SortedDictionary);
+           var sortedDictionary = CollectPhone();
+           Display(sortedDictionary);
             Console.Read();
         }
 

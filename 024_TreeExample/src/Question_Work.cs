@@ -181,7 +181,7 @@ namespace TreeExample
         {
             TreeNode currentNode = new TreeNode();
             TreeNode parent = null;
-            TreeNode inOrderSucessor = new TreeNode();
+            TreeNode inOrderSuccessor = new TreeNode();
             TreeNode temp = new TreeNode();
             currentNode = root;
             //serach item in binary search tree
@@ -222,20 +222,20 @@ namespace TreeExample
                     // subtree, so it has no left child and falls into the one-child case below.
                     // With 44,77,55,22,99,33,88, deleting 77 copies 88 into it and unlinks the
                     // node that held 88.
-                    inOrderSucessor = currentNode.Right;
+                    inOrderSuccessor = currentNode.Right;
                     // Parent must track the successor's parent, not the deleted node's, so the
                     // relink below detaches the right node. If the right child itself is the
                     // successor, parent stays currentNode.
                     parent = currentNode;
-                    while (inOrderSucessor.Left != null)
+                    while (inOrderSuccessor.Left != null)
                     {
-                        parent = inOrderSucessor;
-                        inOrderSucessor = inOrderSucessor.Left;
+                        parent = inOrderSuccessor;
+                        inOrderSuccessor = inOrderSuccessor.Left;
                     }
                     // Only the value moves; the node stays in place, so ordering holds because the
                     // successor is larger than everything on the left and smallest on the right.
-                    currentNode.Data = inOrderSucessor.Data;
-                    currentNode = inOrderSucessor;
+                    currentNode.Data = inOrderSuccessor.Data;
+                    currentNode = inOrderSuccessor;
                 }
 
                 //if node has no children or only one child
