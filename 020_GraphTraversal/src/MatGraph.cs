@@ -22,7 +22,7 @@ namespace GraphTraversal
             adjMatrix = new int[NUM_VERTICES, NUM_VERTICES];
             numVerts = 0;
             for (var i = 0; i < NUM_VERTICES; i++)
-                for (var j = 0; j < 19; j++)
+                for (var j = 0; j < NUM_VERTICES; j++)
                     adjMatrix[i, j] = 0;
         }
 
@@ -96,7 +96,7 @@ namespace GraphTraversal
         public int GetAdjUnvisitedVertex(int v)
         {
             // Columns past numVerts hold 0, so the null vertex slots there are never read.
-            for (var j = 0; j <= 19; j++)
+            for (var j = 0; j < NUM_VERTICES; j++)
                 if (adjMatrix[v, j] == 1 && !vertices[j].WasVisited)
                     return j;
             return -1;
