@@ -25,9 +25,7 @@ namespace ConsoleApplication1
 
             Console.WriteLine();
 
-            string nd;
-            nd = Words[2];
-            NameList.Remove(nd);
+            NameList.Remove(Words[2]);
             Console.WriteLine("\nList after remove one node :");
             NameList.PrintList();
             Console.Read();

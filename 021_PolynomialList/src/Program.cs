@@ -41,7 +41,6 @@ namespace PolynomialList
             q = list2.GetHeader();
 
             int sum;
-            int e;
 
             // Skip the header nodes, which hold the degree rather than a term.
             p = p.Link;
@@ -59,9 +58,7 @@ namespace PolynomialList
                     // ends at exponent 12.
                     if (sum != 0)
                     {
-                        e = p.Expo;
-
-                        newNode = new PolyNode(sum, e);
+                        newNode = new PolyNode(sum, p.Expo);
                         resultList.InsertAtEnd(newNode);
                     }
                     // Both terms were consumed here, so both cursors advance even when no node was
@@ -71,15 +68,13 @@ namespace PolynomialList
                 }
                 else if (p.Expo < q.Expo)
                 {
-                    e = p.Expo;
-                    newNode = new PolyNode(p.Coef, e);
+                    newNode = new PolyNode(p.Coef, p.Expo);
                     resultList.InsertAtEnd(newNode);
                     p = p.Link;
                 }
                 else
                 {
-                    e = q.Expo;
-                    newNode = new PolyNode(q.Coef, e);
+                    newNode = new PolyNode(q.Coef, q.Expo);
                     resultList.InsertAtEnd(newNode);
                     q = q.Link;
                 }
@@ -87,18 +82,14 @@ namespace PolynomialList
 
             while (p != null)
             {
-                e = p.Expo;
-
-                newNode = new PolyNode(p.Coef, e);
+                newNode = new PolyNode(p.Coef, p.Expo);
                 resultList.InsertAtEnd(newNode);
                 p = p.Link;
             }
 
             while(q != null)
             {
-                e = q.Expo;
-
-                newNode = new PolyNode(q.Coef,e);
+                newNode = new PolyNode(q.Coef,q.Expo);
                 resultList.InsertAtEnd(newNode);
                 q = q.Link;
             }
