@@ -21,7 +21,7 @@ namespace DijekstraAlgorithm
         private int infinity = 1000000;
 
         // ------------------------------------
-        // #1. Constructor
+        // Constructor
         // ------------------------------------
         public PathGraph()
         {
@@ -44,7 +44,7 @@ namespace DijekstraAlgorithm
         }
 
         //----------------------------------------------
-        // #3. Add junction
+        // Add junction
         //----------------------------------------------
         public void AddEdge(int start, int theEnd, int weight)
         {
@@ -54,7 +54,7 @@ namespace DijekstraAlgorithm
         }
 
         // ---------------------------------
-        // #5. Path finder
+        // Path finder
         // ---------------------------------
         public int shortestPath(int s, int t)
         {
@@ -108,7 +108,7 @@ namespace DijekstraAlgorithm
         }
 
         // --------------------------------------
-        // #6. Path printer
+        // Path printer
         // --------------------------------------
         public void DisplayPath()
         {

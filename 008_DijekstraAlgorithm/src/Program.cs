@@ -6,21 +6,21 @@ namespace DijekstraAlgorithm
     class Program
     {
         // -------------------------------
-        // #0. Main program
+        // Main program
         // -------------------------------
         static void Main(string[] args)
         {
             // make a new graph object
             PathGraph graph = new PathGraph();
 
-            // #1. Registration of nodes (5)
+            // Registration of nodes (5)
             graph.AddVertex("v0");     // 0
             graph.AddVertex("v1");     // 1
             graph.AddVertex("v2");     // 2
             graph.AddVertex("v3");     // 3
             graph.AddVertex("v4");     // 4
 
-            // #2. Creation of junctions and their weights (8)
+            // Creation of junctions and their weights (8)
             graph.AddEdge(0, 1, 7);    // between v0 and v1
             graph.AddEdge(0, 2, 4);    // between v0 and v2
             graph.AddEdge(0, 3, 6);    // between v0 and v3
@@ -36,7 +36,7 @@ namespace DijekstraAlgorithm
             // Chosen so that the direct edge of 7 loses to the path through v4 and v3 of length 5.
             int target = 1;    // to v1
 
-            // #3. Path calculation
+            // Path calculation
             System.Console.WriteLine("Source =  v0, Target =  v1 .");
             System.Console.Write("Shortest path : ");
             System.Console.WriteLine(graph.shortestPath(source, target));
