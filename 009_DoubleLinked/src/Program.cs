@@ -22,9 +22,8 @@ namespace DoubleLinked
             Console.WriteLine("Reverse print :");
             list.PrintReverse();
             Console.WriteLine();
-            var removedData = arr[2];
             // Removing "Power" takes the count from 4 to 3.
-            list.Remove(removedData);
+            list.Remove(arr[2]);
 
             Console.WriteLine("\nList after remove one node :");
             list.PrintList();

@@ -17,7 +17,7 @@ namespace Example2_2
 
 		 set
 		 {
-			stNo = value;;
+			stNo = value;
 		 }
 	   }
 
@@ -29,7 +29,7 @@ namespace Example2_2
 			}
 			set
 			{
-				stName = value;;
+				stName = value;
 			}
 
        }
@@ -42,7 +42,7 @@ namespace Example2_2
 	      }
 		  set
 		 {
-			 grade = value;;
+			 grade = value;
 		}
 
        }
